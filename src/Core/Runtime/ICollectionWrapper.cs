@@ -1,0 +1,7 @@
+namespace Infragistics.Portable.Runtime
+{
+    interface ICollectionWrapper
+    {
+        object InnerItems { get; }
+    }
+}

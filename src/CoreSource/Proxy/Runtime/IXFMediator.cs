@@ -1,0 +1,9 @@
+using System;
+
+namespace Infragistics.Portable.Runtime
+{
+	internal interface IXFMediator : IMediator, IDisposable
+	{
+		void SetSource(Object newSource);
+	}
+}

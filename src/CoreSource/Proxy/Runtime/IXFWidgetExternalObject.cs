@@ -1,0 +1,17 @@
+using System.ComponentModel;
+
+namespace Infragistics.Portable.Runtime
+{
+    /// <summary>
+    /// INTERNAL USE ONLY
+    /// An interface that defines an internal portable adapter object (or shim) that is sharing a type that is part of the internal framework flavor.
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    internal interface IXFWidgetExternalObject
+    {
+        /// <summary>
+        /// Accesses a shared object that represents the internal value of the adapter object.
+        /// </summary>
+        object XFInternalObject { get; }
+    }
+}

@@ -1,0 +1,92 @@
+using System;
+using Infragistics.Portable.Runtime;
+
+namespace Infragistics.Portable.Graphics.Media
+{
+    [DontObfuscate]
+    public class GradientStop
+    {
+        public double Offset;
+
+        [DontObfuscate]
+        private string _fill;
+        private string _cachedFill;
+        private Color _cachedColor;
+
+        public GradientStop()
+        {
+            this.Offset = 0d;
+        }
+
+        public GradientStop Clone()
+        {
+            return new GradientStop()
+            {
+                Offset = this.Offset,
+                Fill = this.Fill
+            };
+        }
+
+        [InlineProperty]
+        public string Fill
+        {
+            get { return _fill; }
+            set { _fill = value; }
+        }
+
+        public Color Color
+        {
+            get
+            {
+                if (this.Fill == _cachedFill)
+                {
+                    return _cachedColor;
+                }
+
+                Color color = new Color();
+
+                if (this.Fill != null)
+                {
+                    color.ColorString = this.Fill;
+                    _cachedColor = color;
+                    _cachedFill = this.Fill;
+                }
+
+                return color;
+            }
+            set
+            {
+                _cachedColor = value;
+                _cachedFill = _cachedColor.ColorString;
+                this.Fill = _cachedFill;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null)
+            {
+                return false;
+            }
+
+            GradientStop other = (GradientStop)obj;
+
+            return
+                this.Offset == other.Offset &&
+                this.Color.Equals(other.Color) &&
+                this.Fill.Equals(other.Fill);
+        }
+
+        public override int GetHashCode()
+        {
+            int hashCode = this.Offset.GetHashCode();
+
+            if (_cachedColor != null)
+            {
+                hashCode ^= _cachedColor.GetHashCode();
+            }
+
+            return hashCode;
+        }
+    }
+}
