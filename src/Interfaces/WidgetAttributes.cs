@@ -404,6 +404,19 @@ namespace Infragistics.Portable.Runtime
 
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+	public class TSImportModuleAttribute : WidgetAttributeBase
+	{
+		public TSImportModuleAttribute(String modulePath, String importedMember)
+		{
+			this.ModulePath = modulePath;
+			this.ImportedMember = importedMember;
+		}
+		public String ModulePath { get; set; }
+		public String ImportedMember { get; set; }
+	}
+
+	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
 	public class TSImportRedirectAttribute : WidgetAttributeBase
 	{
 		public TSImportRedirectAttribute(String owningModule, String importedMember)

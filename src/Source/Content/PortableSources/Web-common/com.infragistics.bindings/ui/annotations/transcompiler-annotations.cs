@@ -337,6 +337,26 @@ namespace Infragistics.Portable.Runtime
 
     #region namespace attributes
 
+    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [System.AttributeUsage(System.AttributeTargets.Class | System.AttributeTargets.Struct | System.AttributeTargets.Interface | System.AttributeTargets.Enum | System.AttributeTargets.Delegate)]
+    public class WidgetNamespaceAttribute : WidgetAttributeBase
+    {
+        public WidgetNamespaceAttribute(string @namespace)
+        {
+            Namespace = @namespace;
+        }
+
+        public WidgetNamespaceAttribute(string @namespace, string sourceNamespace)
+        {
+            Namespace = @namespace;
+            SourceNamespace = sourceNamespace;
+        }
+
+        public string Namespace { get; set; }
+
+        public string SourceNamespace { get; set; }
+    }
+
     #region windows specific
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -566,6 +586,15 @@ namespace Infragistics.Portable.Runtime
     public class WfWidgetPropertyChangeIdAttribute : WidgetAttributeBase
     {
         public WfWidgetPropertyChangeIdAttribute(string enumName, string internalEnumFullName=null) { }
+    }
+
+    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [System.AttributeUsage(System.AttributeTargets.Class)]
+    public class WFWidgetDesignTimeContentAttribute : WidgetAttributeBase
+    {
+        public WFWidgetDesignTimeContentAttribute()
+        {
+        }
     }
     #endregion
 
@@ -857,6 +886,18 @@ namespace Infragistics.Portable.Runtime
         }
 
         public string[] Substitutions { get; set; }
+    }
+
+    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [System.AttributeUsage(System.AttributeTargets.Class | System.AttributeTargets.Struct, AllowMultiple = false)]
+    public class WidgetFlattenedMemberInfoAttribute : WidgetAttributeBase
+    {
+        public WidgetFlattenedMemberInfoAttribute(string format)
+        {
+            Format = format;
+        }
+
+        public string Format { get; set; }
     }
 
     #endregion Property flattening
