@@ -259,10 +259,10 @@ namespace Infragistics.Portable.Graphics.Media
                                     _lastPoint = ReadPoint(token.IsAbsolute);
                                     break;
                                 case PathMarkupTokenType.Horizontal:
-                                    _lastPoint.X = token.IsAbsolute ? ReadNumber() : _lastPoint.X + ReadNumber();
+                                    _lastPoint = new Point(token.IsAbsolute ? ReadNumber() : _lastPoint.X + ReadNumber(), _lastPoint.Y);
                                     break;
                                 case PathMarkupTokenType.Vertical:
-                                    _lastPoint.Y = token.IsAbsolute ? ReadNumber() : _lastPoint.Y + ReadNumber();
+                                    _lastPoint = new Point(_lastPoint.X, token.IsAbsolute ? ReadNumber() : _lastPoint.Y + ReadNumber());
                                     break;
                             }
 
