@@ -96,7 +96,7 @@ namespace Infragistics.Portable.Components.UI.Controls
 				return null;
 			}
 
-			if (!_textDirty && _fontContextHistory[_historyPosition] == fontContext)
+			if (!_textDirty && _fontContextHistory[_historyPosition] == fontContext && _fontVersionHistory[_historyPosition] == fontVersion)
 			{
 				return _widthHistory[_historyPosition];
 			}
