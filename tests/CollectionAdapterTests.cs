@@ -9,6 +9,11 @@ namespace Fensarix.Win.Portable.Core.Tests
 {
     public class CollectionAdapterTests
     {
+        private static AdapterNotifyCollection<string, int> Adapter(IList<int> source)
+        {
+            return new AdapterNotifyCollection<string, int>(source, i => "#" + i, s => int.Parse(s.Substring(1)));
+        }
+
         [Fact]
         public void ThePublicCollectionMirrorsTheInternalList()
         {
@@ -34,7 +39,7 @@ namespace Fensarix.Win.Portable.Core.Tests
         public void SourceChangesAreRaisedWithConvertedItems()
         {
             ObservableCollection<int> source = new ObservableCollection<int> { 1 };
-            AdapterNotifyCollection<string, int> adapter = new AdapterNotifyCollection<string, int>(source, i => "#" + i, s => int.Parse(s.Substring(1)));
+            AdapterNotifyCollection<string, int> adapter = Adapter(source);
             List<NotifyCollectionChangedEventArgs> changes = new List<NotifyCollectionChangedEventArgs>();
             adapter.CollectionChanged += (sender, e) => changes.Add(e);
 
@@ -57,7 +62,7 @@ namespace Fensarix.Win.Portable.Core.Tests
         public void AdapterWritesGoThroughToTheSource()
         {
             List<int> source = new List<int>();
-            AdapterNotifyCollection<string, int> adapter = new AdapterNotifyCollection<string, int>(source, i => "#" + i, s => int.Parse(s.Substring(1)));
+            AdapterNotifyCollection<string, int> adapter = Adapter(source);
 
             adapter.Add("#1");
             adapter.Insert(0, "#2");
