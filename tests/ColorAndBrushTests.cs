@@ -55,6 +55,9 @@ namespace Fensarix.Win.Portable.Core.Tests
             Color color = translucent.Color;
             Assert.Equal(Color.FromArgb(128, 255, 0, 0), color);
             Assert.Equal(color.ColorString, translucent.Fill);
+
+            Assert.True(new Brush().Equals(new Brush()));
+            Assert.False(new Brush().Equals(brush));
         }
 
         [Fact]
@@ -77,6 +80,7 @@ namespace Fensarix.Win.Portable.Core.Tests
             Assert.True(stop.Equals(stop.Clone()));
             Assert.False(stop.Equals(new GradientStop { Fill = "#00ff00", Offset = 1 }));
             Assert.False(stop.Equals(new GradientStop { Fill = "lime ", Offset = 0.5 }));
+            Assert.True(new GradientStop().Equals(new GradientStop()));
         }
     }
 }

@@ -15,6 +15,9 @@ namespace Fensarix.Win.Portable.Core.Tests
 
             public static readonly DependencyProperty LabelProperty = DependencyProperty.Register(
                 "Label", typeof(string), typeof(Owner), new PropertyMetadata("none"));
+
+            public static readonly DependencyProperty TagProperty = DependencyProperty.Register(
+                "Tag", typeof(object), typeof(Owner), null);
         }
 
         private class DerivedOwner : Owner
@@ -35,6 +38,7 @@ namespace Fensarix.Win.Portable.Core.Tests
             owner.ClearValue(Owner.LabelProperty);
             Assert.Equal("none", owner.GetValue(Owner.LabelProperty));
             Assert.Same(DependencyProperty.UnsetValue, owner.ReadLocalValue(Owner.LabelProperty));
+            Assert.Null(owner.GetValue(Owner.TagProperty));
         }
 
         [Fact]

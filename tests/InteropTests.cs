@@ -63,6 +63,7 @@ namespace Fensarix.Win.Portable.Core.Tests
 
             Padding unset = new Thickness();
             Assert.Equal(Padding.Empty, unset);
+            Assert.True(new Thickness().Equals(new Thickness()));
         }
     }
 }

@@ -1,4 +1,6 @@
 using System;
+using System.Globalization;
+using System.Threading;
 using Infragistics.Portable;
 using Infragistics.Portable.Graphics.Media;
 using Xunit;
@@ -71,6 +73,46 @@ namespace Fensarix.Win.Portable.Core.Tests
         }
 
         [Fact]
+        public void QuadraticBeziersBecomeCubicsAndSmoothOnesReflect()
+        {
+            PathFigure figure = Figure("M 0 0 Q 3 3 6 0 t 6 0");
+
+            BezierSegment quadratic = Assert.IsType<BezierSegment>(figure.Segments[0]);
+            Assert.Equal(new Point(2, 2), quadratic.Point1);
+            Assert.Equal(new Point(4, 2), quadratic.Point2);
+            Assert.Equal(new Point(6, 0), quadratic.Point3);
+
+            BezierSegment smooth = Assert.IsType<BezierSegment>(figure.Segments[1]);
+            Assert.Equal(new Point(8, -2), smooth.Point1);
+            Assert.Equal(new Point(10, -2), smooth.Point2);
+            Assert.Equal(new Point(12, 0), smooth.Point3);
+        }
+
+        [Fact]
+        public void NumbersEndWhereASignOrASecondPointStarts()
+        {
+            PathFigure figure = Figure("M0-1L1.5-2 1e1-3 .5.5");
+
+            Assert.Equal(new Point(0, -1), figure.StartPoint);
+            Assert.Equal(new[] { new Point(1.5, -2), new Point(10, -3), new Point(0.5, 0.5) }, figure.Segments.ConvertAll(End));
+        }
+
+        [Fact]
+        public void NumbersIgnoreTheCurrentCulture()
+        {
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal(new Point(1.5, 2), End(Figure("M 0 0 L 1.5 2").Segments[0]));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void ArcsReadSizeAngleAndFlags()
         {
             ArcSegment absolute = Assert.IsType<ArcSegment>(Figure("M 0 0 A 5 6 30 1 1 10 0").Segments[0]);
@@ -95,6 +137,8 @@ namespace Fensarix.Win.Portable.Core.Tests
             Assert.True(geometry.Figures[0].IsClosed);
             Assert.False(geometry.Figures[1].IsClosed);
             Assert.Equal(new Point(5, 5), geometry.Figures[1].StartPoint);
+
+            Assert.Equal(new Point(2, 2), End(Figure("M 1 1 L 5 1 Z l 1 1").Segments[1]));
         }
 
         [Fact]

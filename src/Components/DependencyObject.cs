@@ -44,7 +44,7 @@ namespace Infragistics.Portable.Components
             {
                 return localValues[dp.Name];
             }
-            return dp.PropertyMetadata.DefaultValue;
+            return dp.PropertyMetadata != null ? dp.PropertyMetadata.DefaultValue : null;
         }
 
         #endregion //GetValue

@@ -39,7 +39,7 @@ namespace Infragistics.Portable.Graphics.Media
 
         public bool Equals(Thickness thickness)
         {
-            return this.Bottom == thickness.Bottom && this.Top == thickness.Top && this.Left == thickness.Left && this.Right == thickness.Right;
+            return this.Bottom.Equals(thickness.Bottom) && this.Top.Equals(thickness.Top) && this.Left.Equals(thickness.Left) && this.Right.Equals(thickness.Right);
         }
 
         public override string ToString()

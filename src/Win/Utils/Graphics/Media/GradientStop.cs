@@ -73,8 +73,8 @@ namespace Infragistics.Portable.Graphics.Media
 
             return
                 this.Offset == other.Offset &&
-                this.Color.Equals(other.Color) &&
-                this.Fill.Equals(other.Fill);
+                object.Equals(this.Color, other.Color) &&
+                object.Equals(this.Fill, other.Fill);
         }
 
         public override int GetHashCode()

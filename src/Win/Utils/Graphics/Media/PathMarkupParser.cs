@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using Infragistics.Portable.Runtime;
 
 namespace Infragistics.Portable.Graphics.Media
@@ -109,7 +110,7 @@ namespace Infragistics.Portable.Graphics.Media
                         // if we're in the exponent and look at the next element
                         if (inExponent)
                         {
-                            if (IsDigit(lastDigit))
+                            if ((lastDigit >= '0' && lastDigit <= '9') || ((lastDigit == '-' || lastDigit == '+') && char.ToUpperInvariant(strDigit[strDigit.Length - 1]) == 'E'))
                             {
                                 strDigit += lastDigit.ToString();
                                 _curIndex++;
@@ -139,7 +140,7 @@ namespace Infragistics.Portable.Graphics.Media
                                 _curIndex++;
                                 continue;
                             }
-                            else if (IsDigit(lastDigit))
+                            else if (lastDigit >= '0' && lastDigit <= '9')
                             {
                                 strDigit += lastDigit.ToString();
                                 _curIndex++;
@@ -177,7 +178,7 @@ namespace Infragistics.Portable.Graphics.Media
                                 _curIndex++;
                                 continue;
                             }
-                            else if (IsDigit(lastDigit))
+                            else if ((lastDigit >= '0' && lastDigit <= '9') || strDigit.Length == 0)
                             {
                                 strDigit += lastDigit.ToString();
                                 _curIndex++;
@@ -199,7 +200,7 @@ namespace Infragistics.Portable.Graphics.Media
                     if (doBreak)
                     {
                         var digit = new PathMarkupToken(PathMarkupTokenType.Number, false);
-                        digit.Value = Double.Parse(strDigit);
+                        digit.Value = Double.Parse(strDigit, CultureInfo.InvariantCulture);
                         _tokens.Add(digit);
                     }
                 }
@@ -300,6 +301,31 @@ namespace Infragistics.Portable.Graphics.Media
                         }
                         while (IsNumber());
                         break;
+                    case PathMarkupTokenType.QuadraticBezier:
+                    case PathMarkupTokenType.SmoothQuadraticBezier:
+                        if (fig == null) { return null; }
+                        do
+                        {
+                            if (token.Type == PathMarkupTokenType.SmoothQuadraticBezier)
+                            {
+                                curr = prevType == PathMarkupTokenType.QuadraticBezier ? new Point((2 * _lastPoint.X) - curr.X, (2 * _lastPoint.Y) - curr.Y) : _lastPoint;
+                            }
+                            else
+                            {
+                                curr = ReadPoint(token.IsAbsolute);
+                            }
+
+                            // a quadratic curve is the cubic whose control points lie two thirds of the way to its one control point
+                            prev1 = ReadPoint(token.IsAbsolute);
+                            fig.Segments.Add(new BezierSegment(
+                                new Point(_lastPoint.X + (2d / 3d * (curr.X - _lastPoint.X)), _lastPoint.Y + (2d / 3d * (curr.Y - _lastPoint.Y))),
+                                new Point(prev1.X + (2d / 3d * (curr.X - prev1.X)), prev1.Y + (2d / 3d * (curr.Y - prev1.Y))),
+                                prev1));
+                            _lastPoint = prev1;
+                            prevType = PathMarkupTokenType.QuadraticBezier;
+                        }
+                        while (IsNumber());
+                        break;
                     case PathMarkupTokenType.Arc:
                         if (fig == null) { return null; }
                         do
@@ -325,6 +351,7 @@ namespace Infragistics.Portable.Graphics.Media
                     case PathMarkupTokenType.Close:
                         if (fig == null) { return null; }
                         fig.IsClosed = true;
+                        _lastPoint = fig.StartPoint;
                         break;
                 }
                 isFirst = false;

@@ -86,7 +86,7 @@ namespace Infragistics.Portable.Graphics.Media
 			if ( obj == null )
 				return false;
 			Brush other = (Brush)obj;
-			return this.Color.Equals( other.Color ) && this.Fill.Equals( other.Fill ) && object.Equals( this.CreatedFrom, other.CreatedFrom ) && this.IsGradient == other.IsGradient && this.IsImageFill == other.IsImageFill && this.IsRadialGradient == other.IsRadialGradient;
+			return object.Equals( this.Color, other.Color ) && object.Equals( this.Fill, other.Fill ) && object.Equals( this.CreatedFrom, other.CreatedFrom ) && this.IsGradient == other.IsGradient && this.IsImageFill == other.IsImageFill && this.IsRadialGradient == other.IsRadialGradient;
 		}
 
 		public override int GetHashCode()
