@@ -19,6 +19,12 @@ namespace Fensarix.Win.Portable.Core.Tests
             return Assert.IsType<LineSegment>(segment).Point;
         }
 
+        private static Point[] Bezier(PathSegment segment)
+        {
+            BezierSegment bezier = Assert.IsType<BezierSegment>(segment);
+            return new[] { bezier.Point1, bezier.Point2, bezier.Point3 };
+        }
+
         [Fact]
         public void ParsesAClosedFigureOfLines()
         {
@@ -58,18 +64,10 @@ namespace Fensarix.Win.Portable.Core.Tests
         {
             PathFigure figure = Figure("M 1 1 c 1 0 2 1 3 3 s 2 -1 3 0");
 
-            BezierSegment cubic = Assert.IsType<BezierSegment>(figure.Segments[0]);
-            Assert.Equal(new Point(2, 1), cubic.Point1);
-            Assert.Equal(new Point(3, 2), cubic.Point2);
-            Assert.Equal(new Point(4, 4), cubic.Point3);
+            Assert.Equal(new[] { new Point(2, 1), new Point(3, 2), new Point(4, 4) }, Bezier(figure.Segments[0]));
+            Assert.Equal(new[] { new Point(5, 6), new Point(6, 3), new Point(7, 4) }, Bezier(figure.Segments[1]));
 
-            BezierSegment smooth = Assert.IsType<BezierSegment>(figure.Segments[1]);
-            Assert.Equal(new Point(5, 6), smooth.Point1);
-            Assert.Equal(new Point(6, 3), smooth.Point2);
-            Assert.Equal(new Point(7, 4), smooth.Point3);
-
-            BezierSegment first = Assert.IsType<BezierSegment>(Figure("M 1 1 L 2 2 S 3 3 4 4").Segments[1]);
-            Assert.Equal(new Point(2, 2), first.Point1);
+            Assert.Equal(new Point(2, 2), Bezier(Figure("M 1 1 L 2 2 S 3 3 4 4").Segments[1])[0]);
         }
 
         [Fact]
@@ -77,15 +75,8 @@ namespace Fensarix.Win.Portable.Core.Tests
         {
             PathFigure figure = Figure("M 0 0 Q 3 3 6 0 t 6 0");
 
-            BezierSegment quadratic = Assert.IsType<BezierSegment>(figure.Segments[0]);
-            Assert.Equal(new Point(2, 2), quadratic.Point1);
-            Assert.Equal(new Point(4, 2), quadratic.Point2);
-            Assert.Equal(new Point(6, 0), quadratic.Point3);
-
-            BezierSegment smooth = Assert.IsType<BezierSegment>(figure.Segments[1]);
-            Assert.Equal(new Point(8, -2), smooth.Point1);
-            Assert.Equal(new Point(10, -2), smooth.Point2);
-            Assert.Equal(new Point(12, 0), smooth.Point3);
+            Assert.Equal(new[] { new Point(2, 2), new Point(4, 2), new Point(6, 0) }, Bezier(figure.Segments[0]));
+            Assert.Equal(new[] { new Point(8, -2), new Point(10, -2), new Point(12, 0) }, Bezier(figure.Segments[1]));
         }
 
         [Fact]
