@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using Infragistics.Collections;
-using BasicCollection = System.Collections.ICollection;
 
 namespace Infragistics.Portable.Runtime
 {
@@ -99,9 +98,7 @@ namespace Infragistics.Portable.Runtime
             if (!input.HasValue)
                 return null;
 
-            var value = input.Value;
-            var result = conversion(value);
-            return result;
+            return conversion(input.Value);
         }
 
         /// <summary>
@@ -112,11 +109,11 @@ namespace Infragistics.Portable.Runtime
             if (input == null)
                 return null;
 
-            var tout = new TOutput[input.Length];
+            var output = new TOutput[input.Length];
             for (int i = 0; i < input.Length; i++)
-                tout[i] = converter(input[i]);
+                output[i] = converter(input[i]);
 
-            return tout;
+            return output;
         }
         #endregion //Convert
     }
@@ -211,8 +208,7 @@ namespace Infragistics.Portable.Runtime
         {
             if (xfObject != null)
             {
-                Type runtimeType = xfObject.GetType();
-                Type t = runtimeType;
+                Type t = xfObject.GetType();
                 do
                 {
                     Func<object, object> function;
@@ -278,8 +274,7 @@ namespace Infragistics.Portable.Runtime
             IXFMediator mediator = null;
             if (o != null)
             {
-                Type runtimeType = o.GetType();
-                Type t = runtimeType;
+                Type t = o.GetType();
                 do
                 {
                     Func<Object, IXFMediator> function;
@@ -310,9 +305,9 @@ namespace Infragistics.Portable.Runtime
 
         private static ConditionalWeakTable<IList<TInternal>, ObservableCollectionWrapper<TPublic>>.CreateValueCallback _createNativeCallback = delegate(IList<TInternal> internalList)
         {
-            var internalListAsMediatorInternalObject = internalList as IWidgetInternalObject;
-            if (internalListAsMediatorInternalObject != null)
-                return (ObservableCollectionWrapper<TPublic>)internalListAsMediatorInternalObject.ExternalObject;
+            var internalListAsInternalObject = internalList as IWidgetInternalObject;
+            if (internalListAsInternalObject != null)
+                return (ObservableCollectionWrapper<TPublic>)internalListAsInternalObject.ExternalObject;
 
             return new ObservableCollectionWrapper<TPublic>
                 (new AdapterNotifyCollection<TPublic, TInternal>(internalList,
@@ -333,10 +328,10 @@ namespace Infragistics.Portable.Runtime
         #region GetInternalCollection
         internal static IList<TInternal> GetInternalCollection(IList<TPublic> publicList)
         {
-            var publicListAsNotifyCollection = publicList as IWidgetExternalObject;
-            if (publicListAsNotifyCollection != null)
+            var publicListAsExternalObject = publicList as IWidgetExternalObject;
+            if (publicListAsExternalObject != null)
             {
-                return ((IWidgetExternalObject)publicList).InternalObject as IList<TInternal>;
+                return publicListAsExternalObject.InternalObject as IList<TInternal>;
             }
             var publicListAsCollectionWrapper = publicList as ICollectionWrapper;
             if (publicListAsCollectionWrapper != null)
