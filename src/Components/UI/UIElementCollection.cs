@@ -47,8 +47,7 @@ namespace Infragistics.Portable.Components.UI
         {
             foreach(UIElement child in this)
             {
-                FrameworkElement innerChild = (FrameworkElement)(object)child;
-                innerChild.Parent = null;
+                ((FrameworkElement)child).Parent = null;
             }
 
             base.ClearItems();

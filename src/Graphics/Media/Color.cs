@@ -22,7 +22,7 @@ namespace Infragistics.Portable.Graphics.Media
 			}
 			set
 			{
-				_a = (byte)Math.Round((double)value);
+				_a = value;
 				_stringDirty = true;
 			}
 		}
@@ -48,7 +48,7 @@ namespace Infragistics.Portable.Graphics.Media
 			}
 			set
 			{
-				_r = (byte)Math.Round((double)value);
+				_r = value;
 				_stringDirty = true;
 			}
 		}
@@ -74,7 +74,7 @@ namespace Infragistics.Portable.Graphics.Media
 			}
 			set
 			{
-				_g = (byte)Math.Round((double)value);
+				_g = value;
 				_stringDirty = true;
 			}
 		}
@@ -100,7 +100,7 @@ namespace Infragistics.Portable.Graphics.Media
 			}
 			set
 			{
-				_b = (byte)Math.Round((double)value);
+				_b = value;
 				_stringDirty = true;
 			}
 		}
@@ -156,7 +156,7 @@ namespace Infragistics.Portable.Graphics.Media
 
 		private bool _stringDirty = true;
 
-		#endregion  //COlorString
+		#endregion  //ColorString
 
 		#region Methods
 
@@ -367,7 +367,7 @@ namespace Infragistics.Portable.Graphics.Media
         /// <returns>The native representation of this object.</returns>
         public System.Drawing.Color ToColor()
         {
-            return System.Drawing.Color.FromArgb((int)this.A, (int)this.R, (int)this.G, (int)this.B);
+            return System.Drawing.Color.FromArgb(this.A, this.R, this.G, this.B);
         }
 
         /// <summary>
