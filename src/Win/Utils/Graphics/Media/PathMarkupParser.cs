@@ -12,7 +12,6 @@ namespace Infragistics.Portable.Graphics.Media
         private int _curIndex;
         private List<PathMarkupToken> _tokens;
         Point _lastPoint = new Point(0d, 0d);
-        string _path;
         #endregion // Members
 
         #region Methods (methods have been optimized to prevent use of Regular Expressions)
@@ -105,14 +104,14 @@ namespace Infragistics.Portable.Graphics.Media
                     _curIndex--;
                     while (_curIndex < source.Length)
                     {
-                        var lastDigit = source[_curIndex];
+                        var current = source[_curIndex];
 
                         // if we're in the exponent and look at the next element
                         if (inExponent)
                         {
-                            if ((lastDigit >= '0' && lastDigit <= '9') || ((lastDigit == '-' || lastDigit == '+') && char.ToUpperInvariant(strDigit[strDigit.Length - 1]) == 'E'))
+                            if ((current >= '0' && current <= '9') || ((current == '-' || current == '+') && char.ToUpperInvariant(strDigit[strDigit.Length - 1]) == 'E'))
                             {
-                                strDigit += lastDigit.ToString();
+                                strDigit += current.ToString();
                                 _curIndex++;
                                 if (_curIndex < source.Length)
                                 {
@@ -133,16 +132,16 @@ namespace Infragistics.Portable.Graphics.Media
 
                         if (inDecPart)
                         {
-                            if (lastDigit == 'e' || lastDigit == 'E')
+                            if (current == 'e' || current == 'E')
                             {
                                 inExponent = true;
-                                strDigit += lastDigit.ToString();
+                                strDigit += current.ToString();
                                 _curIndex++;
                                 continue;
                             }
-                            else if (lastDigit >= '0' && lastDigit <= '9')
+                            else if (current >= '0' && current <= '9')
                             {
-                                strDigit += lastDigit.ToString();
+                                strDigit += current.ToString();
                                 _curIndex++;
                                 if (_curIndex < source.Length)
                                 {
@@ -164,23 +163,23 @@ namespace Infragistics.Portable.Graphics.Media
                         // if we're in whole part and see a decimal
                         if (inWholePart)
                         {
-                            if (lastDigit == '.')
+                            if (current == '.')
                             {
                                 inDecPart = true;
-                                strDigit += lastDigit.ToString();
+                                strDigit += current.ToString();
                                 _curIndex++;
                                 continue;
                             }
-                            else if (lastDigit == 'e' || lastDigit == 'E')
+                            else if (current == 'e' || current == 'E')
                             {
                                 inExponent = true;
-                                strDigit += lastDigit.ToString();
+                                strDigit += current.ToString();
                                 _curIndex++;
                                 continue;
                             }
-                            else if ((lastDigit >= '0' && lastDigit <= '9') || strDigit.Length == 0)
+                            else if ((current >= '0' && current <= '9') || strDigit.Length == 0)
                             {
-                                strDigit += lastDigit.ToString();
+                                strDigit += current.ToString();
                                 _curIndex++;
                                 if (_curIndex >= source.Length)
                                 {
@@ -219,7 +218,7 @@ namespace Infragistics.Portable.Graphics.Media
         {
             _curIndex = 0;
             bool isFirst = true;
-            PathGeometry gem = new PathGeometry();
+            PathGeometry geometry = new PathGeometry();
             PathFigure fig = null;
             PathMarkupTokenType prevType = PathMarkupTokenType.None;
             Point curr = null, prev1 = null, prev2 = null;
@@ -238,7 +237,7 @@ namespace Infragistics.Portable.Graphics.Media
                 {
                     case PathMarkupTokenType.Move:
                         fig = new PathFigure();
-                        gem.Figures.Add(fig);
+                        geometry.Figures.Add(fig);
                         _lastPoint = ReadPoint(token.IsAbsolute);
                         fig.StartPoint = _lastPoint;
                         while (IsNumber())
@@ -356,7 +355,7 @@ namespace Infragistics.Portable.Graphics.Media
                 }
                 isFirst = false;
             }
-            return gem;
+            return geometry;
         }
 
         private Point ReadPoint(bool isAbsolute)
