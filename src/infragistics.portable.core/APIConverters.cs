@@ -282,23 +282,23 @@ namespace Infragistics
 
                                         // Some controls might require more than 1 FontStyle and pass as a comma delmited list
                                         // Check if more than one and parse accordingly
-                                        var fontParts2 = fontParts;
+                                        var styleParts = fontParts;
                                         var startIdx = i + 1;
                                         var endIdx = i + 2;
                                         if (fontParts[i + 1].Contains(","))
                                         {
-                                                fontParts2 = fontParts[i + 1].Split(',');
+                                                styleParts = fontParts[i + 1].Split(',');
                                                 startIdx = 0;
-                                                endIdx = fontParts2.Length;
+                                                endIdx = styleParts.Length;
                                         }
                                         System.Drawing.FontStyle value = System.Drawing.FontStyle.Regular;
                                         for (int x = startIdx; x < endIdx; x++)
                                         {
-                                                System.Drawing.FontStyle multiple;
-                                                if (!Enum.TryParse(fontParts2[x], out multiple))
+                                                System.Drawing.FontStyle style;
+                                                if (!Enum.TryParse(styleParts[x], out style))
                                                     throw new System.ComponentModel.InvalidEnumArgumentException(string.Format("Unable to parse the System.Drawing.FontStyle with the given input = {0}", input));
 
-                                                value |= multiple;
+                                                value |= style;
                                         }
                                         return value;
                                 }
@@ -380,28 +380,28 @@ namespace Infragistics
                         i++;
                         break;
                     case "fontstyle":
-                        var fontParts2 = fontParts;
+                        var styleParts = fontParts;
                         var startIdx = i + 1;
                         var endIdx = i + 2;
                         if (fontParts[i + 1].Contains(","))
                         {
-                            fontParts2 = fontParts[i + 1].Split(',');
+                            styleParts = fontParts[i + 1].Split(',');
                             startIdx = 0;
-                            endIdx = fontParts2.Length;
+                            endIdx = styleParts.Length;
                         }
                         System.Drawing.FontStyle value = System.Drawing.FontStyle.Regular;
-                        var setter = 1;
+                        var step = 1;
                         for (int x = startIdx; x < endIdx; x++)
                         {
-                            System.Drawing.FontStyle multiple;
-                            if (Enum.TryParse(fontParts2[x], out multiple))
+                            System.Drawing.FontStyle style;
+                            if (Enum.TryParse(styleParts[x], out style))
                             {
-                                value |= multiple;
-                                setter = 2;
+                                value |= style;
+                                step = 2;
                             }
                         }
                         activeFontStyle = value;
-                        i += setter;
+                        i += step;
                         break;
                     default:
                         i++;
