@@ -9,7 +9,7 @@ using System.Reflection;
 namespace Infragistics.Portable.Graphics.Media
 {
     [TypeConverter(typeof(DoubleCollection.DoubleCollectionTypeConverter))]
-    [Editor("Infragistics.Win.DataVisualization.DoubleCollectionEditor, Fensarix.Win.v23.1.Design, Version=23.1.20231.111, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(System.Drawing.Design.UITypeEditor))]
+    [Editor("Infragistics.Win.DataVisualization.DoubleCollectionEditor, " + AssemblyRef.Design, typeof(System.Drawing.Design.UITypeEditor))]
     [Serializable]
     public class DoubleCollection : List<double>
     {
