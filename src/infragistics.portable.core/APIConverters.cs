@@ -267,7 +267,7 @@ namespace Infragistics
 
         public static System.Drawing.FontStyle GetFontStyle(string input, System.Drawing.FontStyle? defaultStyle = null)
         {
-            System.Drawing.FontStyle fontStyle = defaultStyle == null ? System.Drawing.FontStyle.Regular : (System.Drawing.FontStyle)defaultStyle;
+            System.Drawing.FontStyle fontStyle = defaultStyle == null ? DefaultFontStyle : (System.Drawing.FontStyle)defaultStyle;
             if (string.IsNullOrEmpty(input))
                 return fontStyle;
 
@@ -342,7 +342,7 @@ namespace Infragistics
                         var input = "FontFamily;{0};FontSize;{1};FontStyle;{2}";
                         var family = string.IsNullOrEmpty(fontFamily) ? DefaultFontFamily : fontFamily;
                         var size = fontSize ?? DefaultFontSize;
-                        var style = fontStyle ?? System.Drawing.FontStyle.Regular;
+                        var style = fontStyle ?? DefaultFontStyle;
                         return string.Format(input, family, size, style);
                 }
 
@@ -352,7 +352,7 @@ namespace Infragistics
         {
             string activeFontFamily = defaultFontFamily ?? DefaultFontFamily;
             double activeFontSize = defaultFontSize ?? DefaultFontSize;
-            System.Drawing.FontStyle activeFontStyle = defaultFontStyle ?? System.Drawing.FontStyle.Regular;
+            System.Drawing.FontStyle activeFontStyle = defaultFontStyle ?? DefaultFontStyle;
             var fontParts = fontString.Split(';');
 
             int i = 0;
