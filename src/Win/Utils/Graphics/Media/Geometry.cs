@@ -7,8 +7,7 @@ namespace Infragistics.Portable.Graphics.Media
         {
             if (source != null)
             {
-                PathMarkupParser pathMarkupParser = new PathMarkupParser();
-                return pathMarkupParser.ParseGeometry(source);
+                return new PathMarkupParser().ParseGeometry(source);
             }
 
             return null;
