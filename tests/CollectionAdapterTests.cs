@@ -56,6 +56,13 @@ namespace Fensarix.Win.Portable.Core.Tests
             Assert.Equal(NotifyCollectionChangedAction.Remove, changes[2].Action);
             Assert.Equal("#2", changes[2].OldItems[0]);
             Assert.Equal(NotifyCollectionChangedAction.Reset, changes[3].Action);
+
+            source.Add(4);
+            source.Add(5);
+            source.Move(0, 1);
+            Assert.Equal(NotifyCollectionChangedAction.Move, changes[6].Action);
+            Assert.Equal("#4", changes[6].NewItems[0]);
+            Assert.Equal(new[] { 0, 1 }, new[] { changes[6].OldStartingIndex, changes[6].NewStartingIndex });
         }
 
         [Fact]

@@ -28,6 +28,7 @@ namespace Fensarix.Win.Portable.Core.Tests
             Assert.Equal(Color.FromArgb(255, 255, 0, 0), fromDrawing);
             Assert.False(color.Equals(fromDrawing));
             Assert.False(color.Equals(null));
+            Assert.False(color.Equals("Alice Blue"));
         }
 
         [Theory]
@@ -37,6 +38,7 @@ namespace Fensarix.Win.Portable.Core.Tests
         [InlineData("#80102030", 128, 16, 32, 48)]
         [InlineData("rgb(1, 2, 3)", 255, 1, 2, 3)]
         [InlineData("rgba(1,2,3,0.5)", 127, 1, 2, 3)]
+        [InlineData(" RGBA(1,2,3,0.5)", 127, 1, 2, 3)]
         public void ColorStringsOfEveryForm(string text, byte a, byte r, byte g, byte b)
         {
             Assert.Equal(Color.FromArgb(a, r, g, b), new Color { ColorString = text });
@@ -58,6 +60,11 @@ namespace Fensarix.Win.Portable.Core.Tests
 
             Assert.True(new Brush().Equals(new Brush()));
             Assert.False(new Brush().Equals(brush));
+            Assert.False(brush.Equals(brush.Color));
+
+            Brush read = new Brush { Fill = "red" };
+            Assert.NotNull(read.Color);
+            Assert.Equal(read.GetHashCode(), new Brush { Fill = "red" }.GetHashCode());
         }
 
         [Fact]
@@ -81,6 +88,11 @@ namespace Fensarix.Win.Portable.Core.Tests
             Assert.False(stop.Equals(new GradientStop { Fill = "#00ff00", Offset = 1 }));
             Assert.False(stop.Equals(new GradientStop { Fill = "lime ", Offset = 0.5 }));
             Assert.True(new GradientStop().Equals(new GradientStop()));
+            Assert.False(stop.Equals(stop.Color));
+
+            GradientStop read = new GradientStop { Fill = "#0f8" };
+            Assert.NotNull(read.Color);
+            Assert.Equal(read.GetHashCode(), new GradientStop { Fill = "#0f8" }.GetHashCode());
         }
     }
 }

@@ -52,6 +52,10 @@ namespace Fensarix.Win.Portable.Core.Tests
             Assert.Equal(new object[] { 1, 5 }, new[] { Owner.Changes[0].OldValue, Owner.Changes[0].NewValue });
             Assert.Equal(new object[] { 5, 7 }, new[] { Owner.Changes[1].OldValue, Owner.Changes[1].NewValue });
             Assert.Same(Owner.ValueProperty, Owner.Changes[1].Property);
+
+            owner.SetValue(Owner.ValueProperty, null);
+            owner.SetValue(Owner.ValueProperty, 9);
+            Assert.Null(Owner.Changes[3].OldValue);
         }
 
         [Fact]

@@ -29,6 +29,7 @@ namespace Fensarix.Win.Portable.Core.Tests
             Assert.Equal("FontFamily;Verdana;FontSize;12;FontStyle;Regular", APIConverters.GetFontString(null, null, null));
             Assert.Equal("Verdana", APIConverters.GetFontFamily(null));
             Assert.Equal(12, APIConverters.GetFontSize("FontFamily;Arial"));
+            Assert.Equal(12, APIConverters.GetFontSize("FontSize;big"));
             Assert.Equal(FontStyle.Regular, APIConverters.GetFontStyle(""));
             Assert.Equal("FontFamily;Verdana;FontSize;9;FontStyle;Regular", APIConverters.SetFontSize(null, 9));
         }

@@ -63,8 +63,7 @@ namespace Infragistics.Portable.Components
                 {
                     oldValue = localValues[dp_.Name];
                 }
-
-                if (oldValue == null)
+                else
                 {
                     oldValue = dp_.PropertyMetadata.DefaultValue;
                 }

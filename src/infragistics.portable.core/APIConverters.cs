@@ -233,8 +233,7 @@ namespace Infragistics
                                                 return fontSize;
 
                                         double size;
-                                        double.TryParse(fontParts[i + 1], out size);
-                                        return size;
+                                        return double.TryParse(fontParts[i + 1], out size) ? size : fontSize;
                                 }
                         }
 

@@ -292,6 +292,12 @@ namespace Infragistics.Collections
 					else
 						e = new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Remove, new TWrapper[] { this._toWrapperCallback((TItem)e.OldItems[0]) }, e.OldStartingIndex);
 					break;
+				case NotifyCollectionChangedAction.Move:
+					if (e.NewItems.Count > 1)
+						e = ResetArgs;
+					else
+						e = new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Move, new TWrapper[] { this._toWrapperCallback((TItem)e.NewItems[0]) }, e.NewStartingIndex, e.OldStartingIndex);
+					break;
 			}
 			handler(this, e);
 		}

@@ -173,7 +173,7 @@ namespace Infragistics.Portable.Graphics.Media
 		/// </returns>
 		public override bool Equals(object obj)
 		{
-			if (obj == null)
+			if (!(obj is Color))
 			{
 				return false;
 			}
@@ -276,6 +276,10 @@ namespace Infragistics.Portable.Graphics.Media
             if (_wellKnownColors.ContainsKey(strNoSpace))
             {
                 str = _wellKnownColors[strNoSpace];
+            }
+            else
+            {
+                str = strNoSpace;
             }
 
 			if (str.StartsWith("rgba"))

@@ -83,7 +83,7 @@ namespace Infragistics.Portable.Graphics.Media
 
 		public override bool Equals( object obj )
 		{
-			if ( obj == null )
+			if ( !(obj is Brush) )
 				return false;
 			Brush other = (Brush)obj;
 			return object.Equals( this.Color, other.Color ) && object.Equals( this.Fill, other.Fill ) && object.Equals( this.CreatedFrom, other.CreatedFrom ) && this.IsGradient == other.IsGradient && this.IsImageFill == other.IsImageFill && this.IsRadialGradient == other.IsRadialGradient;
@@ -91,11 +91,12 @@ namespace Infragistics.Portable.Graphics.Media
 
 		public override int GetHashCode()
 		{
+			Color color = this.Color;
 			int hashCode = this.IsGradient.GetHashCode() ^ this.IsRadialGradient.GetHashCode() ^ this.IsImageFill.GetHashCode();
-			if ( this._cachedFill != null )
-				hashCode ^= this._cachedFill.GetHashCode();
-			if ( this._cachedColor != null )
-				hashCode ^= this._cachedColor.GetHashCode();
+			if ( this.Fill != null )
+				hashCode ^= this.Fill.GetHashCode();
+			if ( color != null )
+				hashCode ^= color.GetHashCode();
 
 			return hashCode;
 		}

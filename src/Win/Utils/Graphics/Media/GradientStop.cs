@@ -64,7 +64,7 @@ namespace Infragistics.Portable.Graphics.Media
 
         public override bool Equals(object obj)
         {
-            if (obj == null)
+            if (!(obj is GradientStop))
             {
                 return false;
             }
@@ -80,10 +80,11 @@ namespace Infragistics.Portable.Graphics.Media
         public override int GetHashCode()
         {
             int hashCode = this.Offset.GetHashCode();
+            Color color = this.Color;
 
-            if (_cachedColor != null)
+            if (color != null)
             {
-                hashCode ^= _cachedColor.GetHashCode();
+                hashCode ^= color.GetHashCode();
             }
 
             return hashCode;
